@@ -19,8 +19,8 @@ namespace Uppgift1
             double a4paperCount = double.Parse(Console.ReadLine());
             // C4 and A3 terms are doubled while A4 is not; e.g. 1 of each gives 2*0.074196 +
             // 2*0.12474 + 0.06237 = 0.46024.
-            double calculate = ((2*c4PaperWeight*c4paperCount) + (a3PaperWeight*a3paperCount*2) + (a4PaperWeight*a4paperCount));
-            Console.WriteLine(calculate);
+            double totalWeight = ((2*c4PaperWeight*c4paperCount) + (a3PaperWeight*a3paperCount*2) + (a4PaperWeight*a4paperCount));
+            Console.WriteLine(totalWeight);
         }
     }
 }
